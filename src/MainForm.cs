@@ -1,0 +1,152 @@
+using Microsoft.WindowsMobile.PocketOutlook;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace PoomTest
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// One session serves the form's whole lifetime and is disposed only by the Exit menu item.
+        /// </summary>
+        OutlookSession _ots;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            _ots = new OutlookSession();
+            refreshContacts();
+            refreshTasks();
+        }
+
+        private void refreshContacts()
+        {
+            // Cleared first so entries aren't duplicated. List position must match the collection
+            // index, because the handlers look items up by SelectedIndex.
+            listBox1.Items.Clear();
+            foreach (Contact item in _ots.Contacts.Items)
+            {
+                listBox1.Items.Add((item.LastName + " " + item.FirstName).ToString());
+            }
+        }
+
+        private void refreshTasks()
+        {
+            listBox2.Items.Clear();
+            foreach (Task tasks in _ots.Tasks.Items)
+            {
+                String f;
+                // No zero padding: day 5 of month 3 shows as the year followed by "5.3".
+                f = tasks.StartDate.Year + " " + tasks.StartDate.Day + "." + tasks.StartDate.Month;
+                string r = "no";
+                if (tasks.Complete)
+                {
+                    r = "ok";
+                }
+                listBox2.Items.Add(r.ToString() + " " + f.ToString() + " " + tasks.Subject);
+            }
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            // SelectedIndex is -1 when nothing is selected.
+            if (listBox1.SelectedIndex < 0)
+                return;
+            Contact currentContact = _ots.Contacts.Items[listBox1.SelectedIndex];
+            contactForm form = new contactForm(ref currentContact);
+            form.ShowDialog();
+            if (form.ok)
+            {
+                // Edits are stored only on confirmation; a cancelled dialog leaves the stored
+                // contact untouched.
+                form.contact.Update();
+                refreshContacts();
+            }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            contactForm form = new contactForm();
+            form.ShowDialog();
+            if (form.ok)
+            {
+                _ots.Contacts.Items.Add(form.contact);
+                refreshContacts();
+            }
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            if (listBox1.SelectedIndex < 0)
+                return;
+            // Deleted from the store at once, with no confirmation. The refresh keeps list
+            // positions matched to indices.
+            _ots.Contacts.Items.RemoveAt(listBox1.SelectedIndex);
+            refreshContacts();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            if (listBox1.SelectedIndex < 0)
+                return;
+            sendSMSForm form = new sendSMSForm();
+            form.ShowDialog();
+            if (form.send)
+            {
+                // The selection is read after the dialog closes, and the number is used exactly as
+                // stored.
+                SmsMessage msg = new SmsMessage(_ots.Contacts.Items[listBox1.SelectedIndex].MobileTelephoneNumber, form.getMessage);
+                msg.Send();
+            }
+        }
+
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void menuItem1_Click_1(object sender, EventArgs e)
+        {
+            // The session is released before the form closes, so no store access may follow.
+            _ots.Dispose();
+            this.Close();
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            if (listBox2.SelectedIndex < 0)
+                return;
+            Task currentTask = _ots.Tasks.Items[listBox2.SelectedIndex];
+            taskForm form = new taskForm(ref currentTask);
+            form.ShowDialog();
+            if (form.ok)
+            {
+                form.task.Update();
+                refreshTasks();
+            }
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+            taskForm form = new taskForm();
+            form.ShowDialog();
+            if (form.ok)
+            {
+                _ots.Tasks.Items.Add(form.task);
+                refreshTasks();
+            }
+            else
+            {
+                _ots.Tasks.Items.Remove(form.task);
+            }
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            if (listBox2.SelectedIndex < 0)
+                return;
+            _ots.Tasks.Items.RemoveAt(listBox2.SelectedIndex);
+            refreshTasks();
+        }
+    }
+}
