@@ -17,7 +17,7 @@ public class MainFormTests : IDisposable
 
     T Get<T>(object o, string name)
     {
-        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
     }
 
     OutlookSession Store { get { return Get<OutlookSession>(main, "_ots"); } }
