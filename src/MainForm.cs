@@ -27,24 +27,23 @@ namespace PoomTest
             listBox1.Items.Clear();
             foreach (Contact item in _ots.Contacts.Items)
             {
-                listBox1.Items.Add((item.LastName + " " + item.FirstName).ToString());
+                listBox1.Items.Add(item.LastName + " " + item.FirstName);
             }
         }
 
         private void refreshTasks()
         {
             listBox2.Items.Clear();
-            foreach (Task tasks in _ots.Tasks.Items)
+            foreach (Task task in _ots.Tasks.Items)
             {
-                String f;
                 // No zero padding: day 5 of month 3 shows as the year followed by "5.3".
-                f = tasks.StartDate.Year + " " + tasks.StartDate.Day + "." + tasks.StartDate.Month;
-                string r = "no";
-                if (tasks.Complete)
+                string date = task.StartDate.Year + " " + task.StartDate.Day + "." + task.StartDate.Month;
+                string status = "no";
+                if (task.Complete)
                 {
-                    r = "ok";
+                    status = "ok";
                 }
-                listBox2.Items.Add(r.ToString() + " " + f.ToString() + " " + tasks.Subject);
+                listBox2.Items.Add(status + " " + date + " " + task.Subject);
             }
         }
 
