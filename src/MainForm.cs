@@ -10,12 +10,12 @@ namespace PoomTest
         /// <summary>
         /// One session serves the form's whole lifetime and is disposed only by the Exit menu item.
         /// </summary>
-        OutlookSession _ots;
+        OutlookSession _session;
 
         public MainForm()
         {
             InitializeComponent();
-            _ots = new OutlookSession();
+            _session = new OutlookSession();
             refreshContacts();
             refreshTasks();
         }
@@ -25,7 +25,7 @@ namespace PoomTest
             // Cleared first so entries aren't duplicated. List position must match the collection
             // index, because the handlers look items up by SelectedIndex.
             listBox1.Items.Clear();
-            foreach (Contact item in _ots.Contacts.Items)
+            foreach (Contact item in _session.Contacts.Items)
             {
                 listBox1.Items.Add(item.LastName + " " + item.FirstName);
             }
@@ -34,7 +34,7 @@ namespace PoomTest
         private void refreshTasks()
         {
             listBox2.Items.Clear();
-            foreach (Task task in _ots.Tasks.Items)
+            foreach (Task task in _session.Tasks.Items)
             {
                 // No zero padding: day 5 of month 3 shows as the year followed by "5.3".
                 string date = task.StartDate.Year + " " + task.StartDate.Day + "." + task.StartDate.Month;
@@ -52,7 +52,7 @@ namespace PoomTest
             // SelectedIndex is -1 when nothing is selected.
             if (listBox1.SelectedIndex < 0)
                 return;
-            Contact currentContact = _ots.Contacts.Items[listBox1.SelectedIndex];
+            Contact currentContact = _session.Contacts.Items[listBox1.SelectedIndex];
             contactForm form = new contactForm(ref currentContact);
             form.ShowDialog();
             if (form.ok)
@@ -70,7 +70,7 @@ namespace PoomTest
             form.ShowDialog();
             if (form.ok)
             {
-                _ots.Contacts.Items.Add(form.contact);
+                _session.Contacts.Items.Add(form.contact);
                 refreshContacts();
             }
         }
@@ -81,7 +81,7 @@ namespace PoomTest
                 return;
             // Deleted from the store at once, with no confirmation. The refresh keeps list
             // positions matched to indices.
-            _ots.Contacts.Items.RemoveAt(listBox1.SelectedIndex);
+            _session.Contacts.Items.RemoveAt(listBox1.SelectedIndex);
             refreshContacts();
         }
 
@@ -95,7 +95,7 @@ namespace PoomTest
             {
                 // The selection is read after the dialog closes, and the number is used exactly as
                 // stored.
-                SmsMessage msg = new SmsMessage(_ots.Contacts.Items[listBox1.SelectedIndex].MobileTelephoneNumber, form.getMessage);
+                SmsMessage msg = new SmsMessage(_session.Contacts.Items[listBox1.SelectedIndex].MobileTelephoneNumber, form.getMessage);
                 msg.Send();
             }
         }
@@ -107,7 +107,7 @@ namespace PoomTest
         private void menuItem1_Click_1(object sender, EventArgs e)
         {
             // The session is released before the form closes, so no store access may follow.
-            _ots.Dispose();
+            _session.Dispose();
             this.Close();
         }
 
@@ -115,7 +115,7 @@ namespace PoomTest
         {
             if (listBox2.SelectedIndex < 0)
                 return;
-            Task currentTask = _ots.Tasks.Items[listBox2.SelectedIndex];
+            Task currentTask = _session.Tasks.Items[listBox2.SelectedIndex];
             taskForm form = new taskForm(ref currentTask);
             form.ShowDialog();
             if (form.ok)
@@ -131,12 +131,12 @@ namespace PoomTest
             form.ShowDialog();
             if (form.ok)
             {
-                _ots.Tasks.Items.Add(form.task);
+                _session.Tasks.Items.Add(form.task);
                 refreshTasks();
             }
             else
             {
-                _ots.Tasks.Items.Remove(form.task);
+                _session.Tasks.Items.Remove(form.task);
             }
         }
 
@@ -144,7 +144,7 @@ namespace PoomTest
         {
             if (listBox2.SelectedIndex < 0)
                 return;
-            _ots.Tasks.Items.RemoveAt(listBox2.SelectedIndex);
+            _session.Tasks.Items.RemoveAt(listBox2.SelectedIndex);
             refreshTasks();
         }
     }

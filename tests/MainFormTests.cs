@@ -20,7 +20,7 @@ public class MainFormTests : IDisposable
         return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
     }
 
-    OutlookSession Store { get { return Get<OutlookSession>(main, "_ots"); } }
+    OutlookSession Store { get { return Get<OutlookSession>(main, "_session"); } }
 
     ListBox List(int n) { return Get<ListBox>(main, "listBox" + n); }
 
