@@ -17,9 +17,8 @@ namespace PoomTest.Properties { // auto-generated
             get {
                 // Built on first request and reused afterwards; the base name must match the
                 // embedded resource name.
-                if ((object)(_resMgr) == null) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PoomTest.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                if (_resMgr == null) {
+                    _resMgr = new global::System.Resources.ResourceManager("PoomTest.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
